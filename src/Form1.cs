@@ -746,7 +746,7 @@ namespace TorrentCascade
 			string[] newses = Strings.Split(newline, "|", -1, CompareMethod.Binary);
 			string[] newsess = Strings.Split(MySettingsProperty.Settings.News, "|", -1, CompareMethod.Binary);
 
-			if (Operators.CompareString(newses[0], newsess[0], false) >= 0) {
+			if (Operators.CompareString(newses[0], newsess[0], false) > 0) {
 				MakeTheLog("------------------------", "------------------------");
 				MakeTheLog("NEWS: " + newses[1], "NEWS:");
 				MakeTheLog("------------------------", "------------------------");
