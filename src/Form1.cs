@@ -1014,6 +1014,11 @@ namespace TorrentCascade
 
 		private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
+			// Mono raises LinkClicked for a right click too, and the browser it opened closed
+			// the right-click menu that holds the engine URL boxes.
+			if (e.Button != MouseButtons.Left) {
+				return;
+			}
 			if (My.MyProject.Forms.browser.CanFocus) {
 				My.MyProject.Forms.browser.Focus();
 			} else {
