@@ -41,10 +41,7 @@ namespace TorrentCascade.Tests
 				Directory.CreateDirectory(Path.GetDirectoryName(copy));
 				File.Copy(file, copy);
 			}
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
+			var port = FreePort();
 			process = Process.Start(new ProcessStartInfo("python3", "\"" + stubs + "/server.py\" " + port + " \"" + Site + "\"")
 				{ UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 			process.ErrorDataReceived += delegate { };
@@ -52,6 +49,16 @@ namespace TorrentCascade.Tests
 			process.StandardOutput.ReadLine();
 			Url = "http://127.0.0.1:" + port + "/";
 			Environment.SetEnvironmentVariable("http_proxy", Url);
+		}
+
+		// A port on this machine that nothing listens on.
+		public static int FreePort()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
 		}
 
 		public void Dispose()

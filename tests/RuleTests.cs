@@ -131,11 +131,7 @@ namespace TorrentCascade.Tests
 				File.Delete(updateDat);
 				program.Ui(form => { form.UpdateTorrentSearchNowToolStripMenuItem.PerformClick(); return 0; });
 				program.WaitFor(form => form.txtLog.Text.Contains("ERROR: There was a problem running the AutoUpdate. The remote server returned an error: (404) Not Found."));
-				var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-				listener.Start();
-				var closed = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
-				listener.Stop();
-				Assert.Contains("Connection refused", program.Ui(CheckUpdates, closed));
+				Assert.Contains("Connection refused", program.Ui(CheckUpdates, "http://127.0.0.1:" + StubServer.FreePort() + "/"));
 			}
 		}
 	}
