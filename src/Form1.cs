@@ -652,7 +652,7 @@ namespace TorrentCascade
 					File.Delete(Application.StartupPath + "\\autoupdate.exe");
 				} catch (Exception) {
 				}
-				e.Result = "TorrentCascade is up to date";
+				e.Result = "0";
 			} else {
 				string strValid = "0";
 				string newline;
