@@ -122,7 +122,7 @@ namespace TorrentCascade.Tests
 				try
 				{
 					Assert.Equal("1", program.Ui(CheckUpdates, (string)null));
-					Assert.Equal(File.ReadAllText(Path.Combine(stub.Site, "update", "autoupdate.exe")), File.ReadAllText(updater));
+					Assert.Equal(File.ReadAllBytes(Path.Combine(stub.Site, "update", "autoupdate.exe")), File.ReadAllBytes(updater));
 				}
 				finally
 				{
