@@ -667,7 +667,7 @@ namespace TorrentCascade
 
 					if (newline != "") {
 						newses = Strings.Split(newline, "|", -1, CompareMethod.Binary);
-						if (Operators.CompareString(newses[0], Application.ProductVersion, false) > 0) {
+						if (new Version(newses[0]) > new Version(Application.ProductVersion)) {
 							arg = Application.ExecutablePath + "|" + strRemotePath + "|" + newses[1] + "|" + strDelimiter + "|" + Interaction.Command();
 
 							Client.DownloadFile(RemotePath + "autoupdate.exe", Application.StartupPath + "\\autoupdate.exe");

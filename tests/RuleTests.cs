@@ -118,7 +118,7 @@ namespace TorrentCascade.Tests
 				var updater = Path.Combine(program.Ui(form => Application.StartupPath), "autoupdate.exe");
 				Assert.Equal("0", program.Ui(CheckUpdates, (string)null));
 				Assert.False(File.Exists(updater));
-				File.WriteAllText(updateDat, "1.0.2.2|TorrentCascade.exe");
+				File.WriteAllText(updateDat, "1.0.10.0|TorrentCascade.exe");
 				try
 				{
 					Assert.Equal("1", program.Ui(CheckUpdates, (string)null));
