@@ -551,8 +551,10 @@ namespace TorrentCascade
 
 		private void UpdateTorrentSearchNowToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			MakeTheLog("Checking for updates...");
-			bwCheckUpdates.RunWorkerAsync();
+			if (!bwCheckUpdates.IsBusy) {
+				MakeTheLog("Checking for updates...");
+				bwCheckUpdates.RunWorkerAsync();
+			}
 		}
 
 		private void HttpwwwseldatocomToolStripMenuItem_Click(object sender, EventArgs e)

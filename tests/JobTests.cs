@@ -231,7 +231,8 @@ namespace TorrentCascade.Tests
 				var log = program.Ui(form => form.txtLog.Text);
 				Assert.Contains("NEWS: Two new engine definitions are on the home page.", log);
 				Assert.Contains("PLEASE READ THE ABOVE NEWS CAREFULLY", log);
-				program.Ui(form => { form.UpdateTorrentSearchNowToolStripMenuItem.PerformClick(); return 0; });
+				// The second click comes while the check that the first started still runs.
+				program.Ui(form => { form.UpdateTorrentSearchNowToolStripMenuItem.PerformClick(); form.UpdateTorrentSearchNowToolStripMenuItem.PerformClick(); return 0; });
 				program.WaitFor(form => form.txtLog.Text.Contains("TorrentCascade is up to date!"));
 				Assert.Contains("The last news was: Two new engine definitions are on the home page.", program.Ui(form => form.txtLog.Text));
 			}
