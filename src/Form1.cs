@@ -739,10 +739,14 @@ namespace TorrentCascade
 		{
 			string newline;
 			StreamReader readernews;
-			WebClient Client = new WebClient();
-			readernews = new StreamReader(Client.OpenRead("http://updates.example/update/news.txt"));
-			newline = readernews.ReadToEnd();
-			readernews.Close();
+			try {
+				WebClient Client = new WebClient();
+				readernews = new StreamReader(Client.OpenRead("http://updates.example/update/news.txt"));
+				newline = readernews.ReadToEnd();
+				readernews.Close();
+			} catch (Exception) {
+				newline = MySettingsProperty.Settings.News;
+			}
 
 			bool haveNews;
 			string[] newses = Strings.Split(newline, "|", -1, CompareMethod.Binary);

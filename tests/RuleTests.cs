@@ -129,6 +129,7 @@ namespace TorrentCascade.Tests
 					File.Delete(updater);
 				}
 				File.Delete(updateDat);
+				File.Delete(Path.Combine(stub.Site, "update", "news.txt"));
 				program.Ui(form => { form.UpdateTorrentSearchNowToolStripMenuItem.PerformClick(); return 0; });
 				program.WaitFor(form => form.txtLog.Text.Contains("ERROR: There was a problem running the AutoUpdate. The remote server returned an error: (404) Not Found."));
 				Assert.Contains("Connection refused", program.Ui(CheckUpdates, "http://127.0.0.1:" + StubServer.FreePort() + "/"));
