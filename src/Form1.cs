@@ -30,13 +30,14 @@ namespace TorrentCascade
 			public string GetPageHTML()
 			{
 				string strResult;
+				WebResponse objResponse = null;
 				try {
 					Encoding objEncoding;
 
 					WebRequest objRequest = System.Net.WebRequest.Create(this.URL);
 					objRequest.Timeout = this.TimeoutSeconds * 1000;
 
-					WebResponse objResponse = objRequest.GetResponse();
+					objResponse = objRequest.GetResponse();
 					StreamReader objStreamReader;
 
 					System.IO.Stream objStream = objResponse.GetResponseStream();
@@ -44,11 +45,12 @@ namespace TorrentCascade
 					objStreamReader = new StreamReader(objStream, objEncoding);
 
 					strResult = objStreamReader.ReadToEnd();
+				} catch (Exception ex) {
+					strResult = "ERROR: Querying " + this.URL + " - " + ex.Message;
+				} finally {
 					if (objResponse != null) {
 						objResponse.Close();
 					}
-				} catch (Exception ex) {
-					strResult = "ERROR: Querying " + this.URL + " - " + ex.Message;
 				}
 				return strResult;
 			}
@@ -313,7 +315,7 @@ namespace TorrentCascade
 
 					for (i = subitem_titles.GetLowerBound(0); i <= subitem_titles.GetUpperBound(0); i++) {
 						new_item.SubItems.Add(subitem_titles[i]);
-						new_item.SubItems[i].BackColor = (Color)(ColorRows(source) ?? backColor);
+						new_item.SubItems[i + 1].BackColor = (Color)(ColorRows(source) ?? backColor);
 					}
 				} else {
 					MakeTheLog("Not Matching RegEx: " + item_title);
@@ -327,7 +329,7 @@ namespace TorrentCascade
 
 				for (i = subitem_titles.GetLowerBound(0); i <= subitem_titles.GetUpperBound(0); i++) {
 					new_item.SubItems.Add(subitem_titles[i]);
-					new_item.SubItems[i].BackColor = (Color)(ColorRows(source) ?? backColor);
+					new_item.SubItems[i + 1].BackColor = (Color)(ColorRows(source) ?? backColor);
 				}
 			}
 			new_item.UseItemStyleForSubItems = false;
@@ -857,7 +859,7 @@ namespace TorrentCascade
 				mach = RE.Match(SourceToParse);
 				ArrayParsed = new string[301, 21];
 				I = 0;
-				while (mach.Success | I == 300) {
+				while (mach.Success & I < 300) {
 					I = I + 1;
 					ArrayParsed[I - 1, 0] = mach.Groups[1].ToString();
 					mach = mach.NextMatch();
@@ -867,7 +869,7 @@ namespace TorrentCascade
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
 				mach = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success) {
+				while (mach.Success & I < 300) {
 					I = I + 1;
 					ArrayParsed[I - 1, 1] = mach.Groups[1].ToString();
 					mach = mach.NextMatch();
@@ -876,7 +878,7 @@ namespace TorrentCascade
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
 				mach = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success) {
+				while (mach.Success & I < 300) {
 					I = I + 1;
 					ArrayParsed[I - 1, 2] = mach.Groups[1].ToString();
 					mach = mach.NextMatch();
@@ -885,7 +887,7 @@ namespace TorrentCascade
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
 				mach = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success) {
+				while (mach.Success & I < 300) {
 					I = I + 1;
 					ArrayParsed[I - 1, 3] = mach.Groups[1].ToString();
 					mach = mach.NextMatch();
@@ -894,7 +896,7 @@ namespace TorrentCascade
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
 				mach = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success) {
+				while (mach.Success & I < 300) {
 					I = I + 1;
 					ArrayParsed[I - 1, 4] = mach.Groups[1].ToString();
 
