@@ -372,7 +372,7 @@ namespace TorrentCascade
 			return functionReturnValue;
 		}
 
-		public void Sort(object new_sorting_column, object Facker)
+		public void Sort(object new_sorting_column, object column_number)
 		{
 			SortOrder sort_order;
 			if (m_SortingColumn == null) {
@@ -402,7 +402,7 @@ namespace TorrentCascade
 				m_SortingColumn.Text = "< " + m_SortingColumn.Text;
 			}
 			// Create a comparer.
-			lvwTorrents.ListViewItemSorter = new ListViewComparer(Conversions.ToInteger(Facker), sort_order);
+			lvwTorrents.ListViewItemSorter = new ListViewComparer(Conversions.ToInteger(column_number), sort_order);
 			// Sort.
 			lvwTorrents.Sort();
 		}
@@ -423,11 +423,11 @@ namespace TorrentCascade
 			chkSlot4.Checked = false;
 			chkSlot5.Checked = false;
 			txtLog.Text = "";
-			Form1.GetHTMLSource Slot1Enginge = null;
-			Form1.GetHTMLSource Slot2Enginge = null;
-			Form1.GetHTMLSource Slot3Enginge = null;
-			Form1.GetHTMLSource Slot4Enginge = null;
-			Form1.GetHTMLSource Slot5Enginge = null;
+			Form1.GetHTMLSource Slot1Engine = null;
+			Form1.GetHTMLSource Slot2Engine = null;
+			Form1.GetHTMLSource Slot3Engine = null;
+			Form1.GetHTMLSource Slot4Engine = null;
+			Form1.GetHTMLSource Slot5Engine = null;
 
 			string finalSearch = null;
 			string escapedText = Strings.Replace(txtSearch.Text, " ", "+", 1, -1, CompareMethod.Binary);
@@ -460,42 +460,42 @@ namespace TorrentCascade
 			MakeTheLog("Searching: " + finalSearch + "- please wait few seconds", finalSearch);
 
 			NbOfEngines = Strings.Split(Strings.Trim(finalSearch), " ", -1, CompareMethod.Binary).GetLength(0) - 1;
-			Slot1Enginge = new GetHTMLSource();
-			Slot1Enginge.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
-			Slot1Enginge.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
+			Slot1Engine = new GetHTMLSource();
+			Slot1Engine.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
+			Slot1Engine.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
 			if (chkSlot1.ForeColor != Color.Gray) {
 				chkSlot1.ForeColor = SystemColors.ControlText;
-				bwSlot1.RunWorkerAsync(Slot1Enginge);
+				bwSlot1.RunWorkerAsync(Slot1Engine);
 			}
-			Slot2Enginge = new GetHTMLSource();
-			Slot2Enginge.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2, 3)),"$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
-			Slot2Enginge.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
+			Slot2Engine = new GetHTMLSource();
+			Slot2Engine.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2, 3)),"$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
+			Slot2Engine.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
 			if (chkSlot2.ForeColor != Color.Gray) {
 				chkSlot2.ForeColor = SystemColors.ControlText;
-				bwSlot2.RunWorkerAsync(Slot2Enginge);
+				bwSlot2.RunWorkerAsync(Slot2Engine);
 			}
-			Slot3Enginge = new GetHTMLSource();
-			Slot3Enginge.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
-			Slot3Enginge.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
+			Slot3Engine = new GetHTMLSource();
+			Slot3Engine.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
+			Slot3Engine.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
 			if (chkSlot3.ForeColor != Color.Gray) {
 				chkSlot3.ForeColor = SystemColors.ControlText;
-				bwSlot3.RunWorkerAsync(Slot3Enginge);
+				bwSlot3.RunWorkerAsync(Slot3Engine);
 			}
-			Slot4Enginge = new GetHTMLSource();
-			Slot4Enginge.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
-			Slot4Enginge.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
+			Slot4Engine = new GetHTMLSource();
+			Slot4Engine.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
+			Slot4Engine.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
 			if (chkSlot4.ForeColor != Color.Gray) {
 				chkSlot4.ForeColor = SystemColors.ControlText;
-				bwSlot4.RunWorkerAsync(Slot4Enginge);
+				bwSlot4.RunWorkerAsync(Slot4Engine);
 			}
 
 			//slot5-------
-			Slot5Enginge = new GetHTMLSource();
-			Slot5Enginge.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
-			Slot5Enginge.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
+			Slot5Engine = new GetHTMLSource();
+			Slot5Engine.URL = Strings.Replace(Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5, 3)), "$KEYWORDS", escapedText, 1, -1, CompareMethod.Binary);
+			Slot5Engine.TimeoutSeconds = Conversions.ToInteger(ToolStriptxtTimeOut.Text);
 			if (chkSlot5.ForeColor != Color.Gray) {
 				chkSlot5.ForeColor = SystemColors.ControlText;
-				bwSlot5.RunWorkerAsync(Slot5Enginge);
+				bwSlot5.RunWorkerAsync(Slot5Engine);
 			}
 			if (txtFilter.Text != "") {
 				MySettingsProperty.Settings.Patterns.Add(txtFilter.Text);
@@ -643,12 +643,12 @@ namespace TorrentCascade
 
 		private void bwCheckUpdates_DoWork(object sender, DoWorkEventArgs e)
 		{
-			string s;
+			string strAppName;
 			string strDelimiter = "&**#@!";
 			string strRemotePath;
 			string strUpdateFile = "update.dat";
-			s = Assembly.GetEntryAssembly().GetName().Name;
-			strRemotePath = RemotePath + s + "/";
+			strAppName = Assembly.GetEntryAssembly().GetName().Name;
+			strRemotePath = RemotePath + strAppName + "/";
 
 			CommandLine = Strings.Replace(Interaction.Command(), strDelimiter, "", 1, -1, CompareMethod.Binary);
 			if (Strings.InStr(Interaction.Command(), strDelimiter, CompareMethod.Binary) > 0) {
@@ -659,20 +659,20 @@ namespace TorrentCascade
 				e.Result = "0";
 			} else {
 				string strValid = "0";
-				string newline;
-				StreamReader readernews;
+				string strUpdateData;
+				StreamReader readerUpdate;
 				WebClient Client;
-				string[] newses;
+				string[] updateFields;
 				try {
 					Client = new WebClient();
-					readernews = new StreamReader(Client.OpenRead(strRemotePath + strUpdateFile));
-					newline = readernews.ReadToEnd();
-					readernews.Close();
+					readerUpdate = new StreamReader(Client.OpenRead(strRemotePath + strUpdateFile));
+					strUpdateData = readerUpdate.ReadToEnd();
+					readerUpdate.Close();
 
-					if (newline != "") {
-						newses = Strings.Split(newline, "|", -1, CompareMethod.Binary);
-						if (new Version(newses[0]) > new Version(Application.ProductVersion)) {
-							arg = Application.ExecutablePath + "|" + strRemotePath + "|" + newses[1] + "|" + strDelimiter + "|" + Interaction.Command();
+					if (strUpdateData != "") {
+						updateFields = Strings.Split(strUpdateData, "|", -1, CompareMethod.Binary);
+						if (new Version(updateFields[0]) > new Version(Application.ProductVersion)) {
+							arg = Application.ExecutablePath + "|" + strRemotePath + "|" + updateFields[1] + "|" + strDelimiter + "|" + Interaction.Command();
 
 							Client.DownloadFile(RemotePath + "autoupdate.exe", Application.StartupPath + "\\autoupdate.exe");
 
@@ -739,30 +739,30 @@ namespace TorrentCascade
 
 		private void bwcheckupdates_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			string newline;
+			string strNews;
 			StreamReader readernews;
 			try {
 				WebClient Client = new WebClient();
 				readernews = new StreamReader(Client.OpenRead("http://updates.example/update/news.txt"));
-				newline = readernews.ReadToEnd();
+				strNews = readernews.ReadToEnd();
 				readernews.Close();
 			} catch (Exception) {
-				newline = MySettingsProperty.Settings.News;
+				strNews = MySettingsProperty.Settings.News;
 			}
 
 			bool haveNews;
-			string[] newses = Strings.Split(newline, "|", -1, CompareMethod.Binary);
-			string[] newsess = Strings.Split(MySettingsProperty.Settings.News, "|", -1, CompareMethod.Binary);
+			string[] latestNews = Strings.Split(strNews, "|", -1, CompareMethod.Binary);
+			string[] lastNews = Strings.Split(MySettingsProperty.Settings.News, "|", -1, CompareMethod.Binary);
 
-			if (Operators.CompareString(newses[0], newsess[0], false) > 0) {
+			if (Operators.CompareString(latestNews[0], lastNews[0], false) > 0) {
 				MakeTheLog("------------------------", "------------------------");
-				MakeTheLog("NEWS: " + newses[1], "NEWS:");
+				MakeTheLog("NEWS: " + latestNews[1], "NEWS:");
 				MakeTheLog("------------------------", "------------------------");
-				MySettingsProperty.Settings.News = newline;
+				MySettingsProperty.Settings.News = strNews;
 				haveNews = true;
 				My.MySettingsProperty.Settings.Save();
 			} else {
-				MakeTheLog("The last news was: " + newsess[1]);
+				MakeTheLog("The last news was: " + lastNews[1]);
 				MakeTheLog("------------------------");
 				haveNews = false;
 			}
@@ -844,73 +844,73 @@ namespace TorrentCascade
 			object functionReturnValue = default(object);
 			string[,] ArrayParsed = null;
 			int I = 0;
-			Match mach = null;
-			int Difr = 0;
+			Match match = null;
+			int NamesFound = 0;
 			int Valid = 0;
 			string Pattern = null;
 			Regex RE = null;
-			string tst = null;
+			string CleanSize = null;
 
 			try {
 				//===== Parse HTML
 				SourceToParse = Regex.Replace(SourceToParse, "[\\n\\r]*", "");
 				Pattern = ParseOptions[5];
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-				mach = RE.Match(SourceToParse);
+				match = RE.Match(SourceToParse);
 				ArrayParsed = new string[301, 21];
 				I = 0;
-				while (mach.Success & I < 300) {
+				while (match.Success & I < 300) {
 					I = I + 1;
-					ArrayParsed[I - 1, 0] = mach.Groups[1].ToString();
-					mach = mach.NextMatch();
+					ArrayParsed[I - 1, 0] = match.Groups[1].ToString();
+					match = match.NextMatch();
 				}
-				Difr = I;
+				NamesFound = I;
 				Pattern = ParseOptions[6];
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-				mach = RE.Match(SourceToParse);
+				match = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success & I < 300) {
+				while (match.Success & I < 300) {
 					I = I + 1;
-					ArrayParsed[I - 1, 1] = mach.Groups[1].ToString();
-					mach = mach.NextMatch();
+					ArrayParsed[I - 1, 1] = match.Groups[1].ToString();
+					match = match.NextMatch();
 				}
 				Pattern = ParseOptions[7];
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-				mach = RE.Match(SourceToParse);
+				match = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success & I < 300) {
+				while (match.Success & I < 300) {
 					I = I + 1;
-					ArrayParsed[I - 1, 2] = mach.Groups[1].ToString();
-					mach = mach.NextMatch();
+					ArrayParsed[I - 1, 2] = match.Groups[1].ToString();
+					match = match.NextMatch();
 				}
 				Pattern = ParseOptions[8];
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-				mach = RE.Match(SourceToParse);
+				match = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success & I < 300) {
+				while (match.Success & I < 300) {
 					I = I + 1;
-					ArrayParsed[I - 1, 3] = mach.Groups[1].ToString();
-					mach = mach.NextMatch();
+					ArrayParsed[I - 1, 3] = match.Groups[1].ToString();
+					match = match.NextMatch();
 				}
 				Pattern = ParseOptions[9];
 				RE = new Regex(Pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-				mach = RE.Match(SourceToParse);
+				match = RE.Match(SourceToParse);
 				I = 0;
-				while (mach.Success & I < 300) {
+				while (match.Success & I < 300) {
 					I = I + 1;
-					ArrayParsed[I - 1, 4] = mach.Groups[1].ToString();
+					ArrayParsed[I - 1, 4] = match.Groups[1].ToString();
 
-					mach = mach.NextMatch();
+					match = match.NextMatch();
 				}
-				for (I = 0; I <= Difr - 1; I++) {
+				for (I = 0; I <= NamesFound - 1; I++) {
 					ArrayParsed[I, 4] = Strings.Replace(ParseOptions[4], "$ID", ArrayParsed[I, 4], 1, -1, CompareMethod.Binary);
 					ArrayParsed[I, 4] = Strings.Replace(ArrayParsed[I, 4], "$NAME", ArrayParsed[I, 0], 1, -1, CompareMethod.Binary);
 				}
-				for (I = 0; I <= (Difr - 1); I++) {
+				for (I = 0; I <= (NamesFound - 1); I++) {
 					if (!(Operators.CompareString(ArrayParsed[I, 2], "0", false) == 0) & !(Operators.CompareString(ArrayParsed[I, 2], "", false) == 0)) {
-						tst = Regex.Replace(ArrayParsed[I, 1], "&nbsp;", "", RegexOptions.IgnoreCase);
-						tst = Regex.Replace(tst, "[oib]*", "", RegexOptions.IgnoreCase);
-						ListViewMakeRow(lvwTorrents, ArrayParsed[I, 0], SourceCaller, tst, ArrayParsed[I, 2], ArrayParsed[I, 3], ArrayParsed[I, 4], Strings.Right("00000000" + ArrayParsed[I, 2], 8), Strings.Right("00000000" + ArrayParsed[I, 3], 8), Conversions.ToString(ModSize(tst)));
+						CleanSize = Regex.Replace(ArrayParsed[I, 1], "&nbsp;", "", RegexOptions.IgnoreCase);
+						CleanSize = Regex.Replace(CleanSize, "[oib]*", "", RegexOptions.IgnoreCase);
+						ListViewMakeRow(lvwTorrents, ArrayParsed[I, 0], SourceCaller, CleanSize, ArrayParsed[I, 2], ArrayParsed[I, 3], ArrayParsed[I, 4], Strings.Right("00000000" + ArrayParsed[I, 2], 8), Strings.Right("00000000" + ArrayParsed[I, 3], 8), Conversions.ToString(ModSize(CleanSize)));
 						Valid = Valid + 1;
 					}
 				}
@@ -925,8 +925,8 @@ namespace TorrentCascade
 		public object ParseEngine(string EngineData, int ArrayNumber = 11)
 		{
 			string strAuthor = null;
-			string strLong = null;
-			string IndexPp = null;
+			string strDate = null;
+			string IndexPP = null;
 			string SearchPP = null;
 			string SizePP = null;
 			string LinkPP = null;
@@ -938,18 +938,18 @@ namespace TorrentCascade
 			object functionReturnValue = default(object);
 
 			try {
-				StringReader Strin = new StringReader(EngineData);
-				string strOneLine = Strin.ReadLine();
+				StringReader reader = new StringReader(EngineData);
+				string strOneLine = reader.ReadLine();
 				string[] strSplit;
 				while (strOneLine != null) {
 					strSplit = strOneLine.Split(new char[] { ':' }, 2);
-					strOneLine = Strin.ReadLine();
+					strOneLine = reader.ReadLine();
 					switch (strSplit[0]) {
 						case "@INDEXER":
-							IndexPp = strSplit[1];
+							IndexPP = strSplit[1];
 							break;
 						case "@DATE":
-							strLong = strSplit[1];
+							strDate = strSplit[1];
 							break;
 						case "@AUTHOR":
 							strAuthor = strSplit[1];
@@ -978,8 +978,8 @@ namespace TorrentCascade
 					}
 				}
 				ParseOption = new string[] {
-					IndexPp,
-					strLong,
+					IndexPP,
+					strDate,
 					strAuthor,
 					SearchPP,
 					LinkPP,
@@ -1004,13 +1004,13 @@ namespace TorrentCascade
 		{
 			object functionReturnValue = default(object);
 			try {
-				System.IO.StreamReader ss;
+				System.IO.StreamReader reader;
 				WebClient Client = new WebClient();
-				ss = new StreamReader(Client.OpenRead(URLtoGet));
-				string newline = ss.ReadToEnd();
-				ss.Close();
-				if (newline != "") {
-					functionReturnValue = newline;
+				reader = new StreamReader(Client.OpenRead(URLtoGet));
+				string strResult = reader.ReadToEnd();
+				reader.Close();
+				if (strResult != "") {
+					functionReturnValue = strResult;
 					return functionReturnValue;
 				}
 			} catch (Exception ex_a) {
