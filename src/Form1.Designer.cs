@@ -950,12 +950,12 @@ namespace TorrentCascade
 			{
 				if (_ClearSearchesToolStripMenuItem != null)
 				{
-					_ClearSearchesToolStripMenuItem.Click -= ClearSearchesToolStripMenuItem_click;
+					_ClearSearchesToolStripMenuItem.Click -= ClearSearchesToolStripMenuItem_Click;
 				}
 				_ClearSearchesToolStripMenuItem = value;
 				if (_ClearSearchesToolStripMenuItem != null)
 				{
-					_ClearSearchesToolStripMenuItem.Click += ClearSearchesToolStripMenuItem_click;
+					_ClearSearchesToolStripMenuItem.Click += ClearSearchesToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1064,12 +1064,12 @@ namespace TorrentCascade
 			{
 				if (_ClearAllToolStripMenuItem != null)
 				{
-					_ClearAllToolStripMenuItem.Click -= ClearAllToolStripMenuItem_click;
+					_ClearAllToolStripMenuItem.Click -= ClearAllToolStripMenuItem_Click;
 				}
 				_ClearAllToolStripMenuItem = value;
 				if (_ClearAllToolStripMenuItem != null)
 				{
-					_ClearAllToolStripMenuItem.Click += ClearAllToolStripMenuItem_click;
+					_ClearAllToolStripMenuItem.Click += ClearAllToolStripMenuItem_Click;
 				}
 			}
 		}

@@ -276,12 +276,12 @@ namespace TorrentCascade
 			set
 			{
 				if (_bwCheckUpdates != null) {
-					_bwCheckUpdates.RunWorkerCompleted -= bwcheckupdates_RunWorkerCompleted;
+					_bwCheckUpdates.RunWorkerCompleted -= bwCheckUpdates_RunWorkerCompleted;
 					_bwCheckUpdates.DoWork -= bwCheckUpdates_DoWork;
 				}
 				_bwCheckUpdates = value;
 				if (_bwCheckUpdates != null) {
-					_bwCheckUpdates.RunWorkerCompleted += bwcheckupdates_RunWorkerCompleted;
+					_bwCheckUpdates.RunWorkerCompleted += bwCheckUpdates_RunWorkerCompleted;
 					_bwCheckUpdates.DoWork += bwCheckUpdates_DoWork;
 				}
 			}
@@ -523,7 +523,7 @@ namespace TorrentCascade
 			MakeTheLog("Filters History Cleared");
 		}
 
-		private void ClearSearchesToolStripMenuItem_click(object sender, EventArgs e)
+		private void ClearSearchesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			txtSearch.AutoCompleteCustomSource.Clear();
 			MySettingsProperty.Settings.History.Clear();
@@ -531,7 +531,7 @@ namespace TorrentCascade
 			MakeTheLog("Search History Cleared");
 		}
 
-		private void ClearAllToolStripMenuItem_click(object sender, EventArgs e)
+		private void ClearAllToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			txtSearch.AutoCompleteCustomSource.Clear();
 			txtFilter.AutoCompleteCustomSource.Clear();
@@ -737,7 +737,7 @@ namespace TorrentCascade
 			Sort(lvwTorrents.Columns[5], 5);
 		}
 
-		private void bwcheckupdates_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void bwCheckUpdates_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			string strNews;
 			StreamReader readernews;
