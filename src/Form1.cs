@@ -34,13 +34,13 @@ namespace TorrentCascade
 				try {
 					Encoding objEncoding;
 
-					WebRequest objRequest = System.Net.WebRequest.Create(this.URL);
+					WebRequest objRequest = WebRequest.Create(this.URL);
 					objRequest.Timeout = this.TimeoutSeconds * 1000;
 
 					objResponse = objRequest.GetResponse();
 					StreamReader objStreamReader;
 
-					System.IO.Stream objStream = objResponse.GetResponseStream();
+					Stream objStream = objResponse.GetResponseStream();
 					objEncoding = Encoding.GetEncoding("utf-8");
 					objStreamReader = new StreamReader(objStream, objEncoding);
 
@@ -80,10 +80,10 @@ namespace TorrentCascade
 			MySettingsProperty.Settings.Reload();
 			int i = 0;
 			for (i = 0; i <= MySettingsProperty.Settings.History.Count - 1; i++) {
-				this.txtSearch.AutoCompleteCustomSource.Add(MySettingsProperty.Settings.History[i].ToString());
+				this.txtSearch.AutoCompleteCustomSource.Add(MySettingsProperty.Settings.History[i]);
 			}
 			for (i = 0; i <= MySettingsProperty.Settings.Patterns.Count - 1; i++) {
-				this.txtFilter.AutoCompleteCustomSource.Add(MySettingsProperty.Settings.Patterns[i].ToString());
+				this.txtFilter.AutoCompleteCustomSource.Add(MySettingsProperty.Settings.Patterns[i]);
 			}
 			ToolStriptxtTimeOut.Text = MySettingsProperty.Settings.Timeout.ToString();
 			ToolStripComboBox1.SelectedIndex = MySettingsProperty.Settings.Updates;
@@ -94,18 +94,18 @@ namespace TorrentCascade
 			string ChangeLogString = null;
 			if (Operators.CompareString(MySettingsProperty.Settings.Version, Application.ProductVersion, false) != 0) {
 				for (i = 0; i <= MySettingsProperty.Settings.ChangeLog.Count - 1; i++) {
-					ChangeLogString = ChangeLogString + MySettingsProperty.Settings.ChangeLog[i].ToString() + "\r\n";
+					ChangeLogString = ChangeLogString + MySettingsProperty.Settings.ChangeLog[i] + "\r\n";
 				}
 				MessageBox.Show(ChangeLogString, "New Version ChangeLog", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				MySettingsProperty.Settings.Version = Application.ProductVersion;
 				MySettingsProperty.Settings.Save();
 			}
 
-			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1.ToString(), 0));
-			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2.ToString(), 0));
-			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3.ToString(), 0));
-			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4.ToString(), 0));
-			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5.ToString(), 0));
+			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1, 0));
+			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2, 0));
+			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3, 0));
+			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4, 0));
+			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5, 0));
 
 			chkSlot1.BackColor = (Color)(ColorRows("slot1") ?? new Color());
 			chkSlot2.BackColor = (Color)(ColorRows("slot2") ?? new Color());
@@ -116,17 +116,17 @@ namespace TorrentCascade
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			My.MySettingsProperty.Settings.Timeout = ToolStriptxtTimeOut.Text;
-			My.MySettingsProperty.Settings.Updates = ToolStripComboBox1.SelectedIndex;
-			My.MySettingsProperty.Settings.Save();
+			MySettingsProperty.Settings.Timeout = ToolStriptxtTimeOut.Text;
+			MySettingsProperty.Settings.Updates = ToolStripComboBox1.SelectedIndex;
+			MySettingsProperty.Settings.Save();
 		}
 
 		private void lvw_ItemActivate(object sender, System.EventArgs e)
 		{
-			MakeTheLog("Requesting: " + lvwTorrents.FocusedItem.Text.ToString() + "...please wait", lvwTorrents.FocusedItem.Text.ToString());
+			MakeTheLog("Requesting: " + lvwTorrents.FocusedItem.Text + "...please wait", lvwTorrents.FocusedItem.Text);
 			this.Cursor = Cursors.WaitCursor;
 			WebBrowser1.Navigate(lvwTorrents.FocusedItem.SubItems[4].Text);
-			My.MySettingsProperty.Settings.History.Add(txtSearch.Text);
+			MySettingsProperty.Settings.History.Add(txtSearch.Text);
 		}
 
 		private void lvw_ColumnClick(object sender, ColumnClickEventArgs e)
@@ -372,7 +372,7 @@ namespace TorrentCascade
 			return functionReturnValue;
 		}
 
-		public void Sort(object new_sorting_column, object column_number)
+		public void Sort(ColumnHeader new_sorting_column, int column_number)
 		{
 			SortOrder sort_order;
 			if (m_SortingColumn == null) {
@@ -394,7 +394,7 @@ namespace TorrentCascade
 				m_SortingColumn.Text = m_SortingColumn.Text.Substring(2);
 			}
 			// Save the new sorting column.
-			m_SortingColumn = (ColumnHeader)new_sorting_column;
+			m_SortingColumn = new_sorting_column;
 			// Display the new sort order.
 			if (sort_order == SortOrder.Ascending) {
 				m_SortingColumn.Text = "> " + m_SortingColumn.Text;
@@ -402,7 +402,7 @@ namespace TorrentCascade
 				m_SortingColumn.Text = "< " + m_SortingColumn.Text;
 			}
 			// Create a comparer.
-			lvwTorrents.ListViewItemSorter = new ListViewComparer(Conversions.ToInteger(column_number), sort_order);
+			lvwTorrents.ListViewItemSorter = new ListViewComparer(column_number, sort_order);
 			// Sort.
 			lvwTorrents.Sort();
 		}
@@ -423,11 +423,11 @@ namespace TorrentCascade
 			chkSlot4.Checked = false;
 			chkSlot5.Checked = false;
 			txtLog.Text = "";
-			Form1.GetHTMLSource Slot1Engine = null;
-			Form1.GetHTMLSource Slot2Engine = null;
-			Form1.GetHTMLSource Slot3Engine = null;
-			Form1.GetHTMLSource Slot4Engine = null;
-			Form1.GetHTMLSource Slot5Engine = null;
+			GetHTMLSource Slot1Engine = null;
+			GetHTMLSource Slot2Engine = null;
+			GetHTMLSource Slot3Engine = null;
+			GetHTMLSource Slot4Engine = null;
+			GetHTMLSource Slot5Engine = null;
 
 			string finalSearch = null;
 			string escapedText = Strings.Replace(txtSearch.Text, " ", "+", 1, -1, CompareMethod.Binary);
@@ -587,11 +587,11 @@ namespace TorrentCascade
 			if (ToolStripTextBox5.Text.StartsWith("http://")) {
 				MySettingsProperty.Settings.Slot5 = Conversions.ToString(GetURLs(ToolStripTextBox5.Text));
 			}
-			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1.ToString(), 0));
-			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2.ToString(), 0));
-			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3.ToString(), 0));
-			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4.ToString(), 0));
-			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5.ToString(), 0));
+			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1, 0));
+			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2, 0));
+			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3, 0));
+			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4, 0));
+			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5, 0));
 		}
 
 		private void PatchNotesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -599,7 +599,7 @@ namespace TorrentCascade
 			int i = 0;
 			string ChangeLogString = null;
 			for (i = 0; i <= MySettingsProperty.Settings.ChangeLog.Count - 1; i++) {
-				ChangeLogString = ChangeLogString + MySettingsProperty.Settings.ChangeLog[i].ToString() + "\r\n";
+				ChangeLogString = ChangeLogString + MySettingsProperty.Settings.ChangeLog[i] + "\r\n";
 			}
 			MessageBox.Show(ChangeLogString, "Version ChangeLog for " + Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
@@ -689,18 +689,18 @@ namespace TorrentCascade
 		private void bwSlot1_DoWork(object sender, DoWorkEventArgs e)
 		{
 			GetHTMLSource getHTML = (GetHTMLSource)e.Argument;
-			e.Result = getHTML.GetPageHTML().ToString();
+			e.Result = getHTML.GetPageHTML();
 		}
 
 		private void bwSlot2_DoWork(object sender, DoWorkEventArgs e)
 		{
-			Form1.GetHTMLSource getHTML = (Form1.GetHTMLSource)e.Argument;
+			GetHTMLSource getHTML = (GetHTMLSource)e.Argument;
 			e.Result = getHTML.GetPageHTML();
 		}
 
 		private void bwSlot3_DoWork(object sender, DoWorkEventArgs e)
 		{
-			Form1.GetHTMLSource getHTML = (Form1.GetHTMLSource)e.Argument;
+			GetHTMLSource getHTML = (GetHTMLSource)e.Argument;
 			e.Result = getHTML.GetPageHTML();
 		}
 
@@ -760,7 +760,7 @@ namespace TorrentCascade
 				MakeTheLog("------------------------", "------------------------");
 				MySettingsProperty.Settings.News = strNews;
 				haveNews = true;
-				My.MySettingsProperty.Settings.Save();
+				MySettingsProperty.Settings.Save();
 			} else {
 				MakeTheLog("The last news was: " + lastNews[1]);
 				MakeTheLog("------------------------");
@@ -787,7 +787,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot1.ToString(), 11), strResult, "slot1"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot1, 11), strResult, "slot1"));
 			Rollout(chkSlot1, ValidSeeds);
 		}
 
@@ -797,7 +797,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot2.ToString(), 11), strResult, "slot2"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot2, 11), strResult, "slot2"));
 			Rollout(chkSlot2, ValidSeeds);
 		}
 
@@ -807,7 +807,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot3.ToString(), 11), strResult, "slot3"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot3, 11), strResult, "slot3"));
 			Rollout(chkSlot3, ValidSeeds);
 		}
 
@@ -817,7 +817,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot4.ToString(), 11), strResult, "slot4"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot4, 11), strResult, "slot4"));
 			Rollout(chkSlot4, ValidSeeds);
 		}
 
@@ -827,7 +827,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot5.ToString(), 11), strResult, "slot5"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot5, 11), strResult, "slot5"));
 			Rollout(chkSlot5, ValidSeeds);
 		}
 
@@ -1004,7 +1004,7 @@ namespace TorrentCascade
 		{
 			object functionReturnValue = default(object);
 			try {
-				System.IO.StreamReader reader;
+				StreamReader reader;
 				WebClient Client = new WebClient();
 				reader = new StreamReader(Client.OpenRead(URLtoGet));
 				string strResult = reader.ReadToEnd();
@@ -1027,10 +1027,10 @@ namespace TorrentCascade
 			if (e.Button != MouseButtons.Left) {
 				return;
 			}
-			if (My.MyProject.Forms.browser.CanFocus) {
-				My.MyProject.Forms.browser.Focus();
+			if (MyProject.Forms.browser.CanFocus) {
+				MyProject.Forms.browser.Focus();
 			} else {
-				My.MyProject.Forms.browser.Show();
+				MyProject.Forms.browser.Show();
 			}
 		}
 	}
