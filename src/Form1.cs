@@ -339,8 +339,6 @@ namespace TorrentCascade
 
 		private object ColorRows(string Engine)
 		{
-			object functionReturnValue = null;
-
 			switch (Engine) {
 				case "slot1":
 					return Color.PaleGreen;
@@ -353,7 +351,7 @@ namespace TorrentCascade
 				case "slot5":
 					return Color.LightGoldenrodYellow;
 				default:
-					return functionReturnValue;
+					return null;
 			}
 		}
 
@@ -368,8 +366,7 @@ namespace TorrentCascade
 			} else if (Strings.InStr(Size, "B", CompareMethod.Binary) > 0) {
 				return (Strings.Right("00000000000000000" + Strings.Replace(Size, "B", "", 1, -1, CompareMethod.Binary), 12));
 			}
-			object functionReturnValue = default(object);
-			return functionReturnValue;
+			return null;
 		}
 
 		public void Sort(ColumnHeader new_sorting_column, int column_number)
@@ -1002,7 +999,6 @@ namespace TorrentCascade
 		}
 		public object GetURLs(string URLtoGet)
 		{
-			object functionReturnValue = default(object);
 			try {
 				StreamReader reader;
 				WebClient Client = new WebClient();
@@ -1010,13 +1006,12 @@ namespace TorrentCascade
 				string strResult = reader.ReadToEnd();
 				reader.Close();
 				if (strResult != "") {
-					functionReturnValue = strResult;
-					return functionReturnValue;
+					return strResult;
 				}
 			} catch (Exception ex_a) {
 				Interaction.MsgBox(ex_a.Message, MsgBoxStyle.OkOnly);
 			}
-			return functionReturnValue;
+			return null;
 		}
 		#endregion
 
