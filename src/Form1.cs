@@ -153,14 +153,14 @@ namespace TorrentCascade
 		private void txtSearch_KeyUp(object sender, KeyEventArgs e)
 		{
 			Console.WriteLine(e.KeyValue);
-			if (e.KeyValue == 13 & txtSearch.Text != "") {
+			if (e.KeyCode == Keys.Enter & txtSearch.Text != "") {
 				MainDispatcher();
 			}
 		}
 
 		private void txtFilter_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13 & txtSearch.Text != "") {
+			if (e.KeyCode == Keys.Enter & txtSearch.Text != "") {
 				e.Handled = true;
 				MainDispatcher();
 			}
@@ -740,7 +740,7 @@ namespace TorrentCascade
 			StreamReader readernews;
 			try {
 				WebClient Client = new WebClient();
-				readernews = new StreamReader(Client.OpenRead("http://updates.example/update/news.txt"));
+				readernews = new StreamReader(Client.OpenRead(RemotePath + "news.txt"));
 				strNews = readernews.ReadToEnd();
 				readernews.Close();
 			} catch (Exception) {
