@@ -34,15 +34,15 @@ namespace TorrentCascade
 			ColumnHeader8 = new System.Windows.Forms.ColumnHeader();
 			chkSlot1 = new System.Windows.Forms.CheckBox();
 			cmsGetEngines = new System.Windows.Forms.ContextMenuStrip(components);
-			ChangeEngineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			ToolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
 			Slot1EngineURLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			ToolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
+			Slot2EngineURLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ToolStripTextBox2 = new System.Windows.Forms.ToolStripTextBox();
-			Slot1EngineURLToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			Slot3EngineURLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ToolStripTextBox3 = new System.Windows.Forms.ToolStripTextBox();
-			Slot1EngineURLToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+			Slot4EngineURLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ToolStripTextBox4 = new System.Windows.Forms.ToolStripTextBox();
-			Slot1EngineURLToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+			Slot5EngineURLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ToolStripTextBox5 = new System.Windows.Forms.ToolStripTextBox();
 			ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			txtSearch = new System.Windows.Forms.TextBox();
@@ -56,7 +56,7 @@ namespace TorrentCascade
 			Label2 = new System.Windows.Forms.Label();
 			txtFilter = new System.Windows.Forms.TextBox();
 			CMSOptions = new System.Windows.Forms.ContextMenuStrip(components);
-			ResetFiltersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			HistoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ClearAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ToolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			ClearSearchesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -167,70 +167,70 @@ namespace TorrentCascade
 			// cmsGetEngines
 			//
 			cmsGetEngines.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-				ChangeEngineToolStripMenuItem,
 				Slot1EngineURLToolStripMenuItem,
-				Slot1EngineURLToolStripMenuItem1,
-				Slot1EngineURLToolStripMenuItem2,
-				Slot1EngineURLToolStripMenuItem3,
+				Slot2EngineURLToolStripMenuItem,
+				Slot3EngineURLToolStripMenuItem,
+				Slot4EngineURLToolStripMenuItem,
+				Slot5EngineURLToolStripMenuItem,
 				ToolStripMenuItem1
 			});
 			cmsGetEngines.Name = "cmsGetEngines";
 			cmsGetEngines.Size = new System.Drawing.Size(174, 136);
 			//
-			// ChangeEngineToolStripMenuItem
+			// Slot1EngineURLToolStripMenuItem
 			//
-			ChangeEngineToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox1 });
-			ChangeEngineToolStripMenuItem.Name = "ChangeEngineToolStripMenuItem";
-			ChangeEngineToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-			ChangeEngineToolStripMenuItem.Text = "Slot1 Engine URL";
+			Slot1EngineURLToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox1 });
+			Slot1EngineURLToolStripMenuItem.Name = "Slot1EngineURLToolStripMenuItem";
+			Slot1EngineURLToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+			Slot1EngineURLToolStripMenuItem.Text = "Slot1 Engine URL";
 			//
 			// ToolStripTextBox1
 			//
 			ToolStripTextBox1.Name = "ToolStripTextBox1";
 			ToolStripTextBox1.Size = new System.Drawing.Size(300, 24);
 			//
-			// Slot1EngineURLToolStripMenuItem
+			// Slot2EngineURLToolStripMenuItem
 			//
-			Slot1EngineURLToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox2 });
-			Slot1EngineURLToolStripMenuItem.Name = "Slot1EngineURLToolStripMenuItem";
-			Slot1EngineURLToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-			Slot1EngineURLToolStripMenuItem.Text = "Slot2 Engine URL";
+			Slot2EngineURLToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox2 });
+			Slot2EngineURLToolStripMenuItem.Name = "Slot2EngineURLToolStripMenuItem";
+			Slot2EngineURLToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+			Slot2EngineURLToolStripMenuItem.Text = "Slot2 Engine URL";
 			//
 			// ToolStripTextBox2
 			//
 			ToolStripTextBox2.Name = "ToolStripTextBox2";
 			ToolStripTextBox2.Size = new System.Drawing.Size(300, 24);
 			//
-			// Slot1EngineURLToolStripMenuItem1
+			// Slot3EngineURLToolStripMenuItem
 			//
-			Slot1EngineURLToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox3 });
-			Slot1EngineURLToolStripMenuItem1.Name = "Slot1EngineURLToolStripMenuItem1";
-			Slot1EngineURLToolStripMenuItem1.Size = new System.Drawing.Size(173, 22);
-			Slot1EngineURLToolStripMenuItem1.Text = "Slot3 Engine URL";
+			Slot3EngineURLToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox3 });
+			Slot3EngineURLToolStripMenuItem.Name = "Slot3EngineURLToolStripMenuItem";
+			Slot3EngineURLToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+			Slot3EngineURLToolStripMenuItem.Text = "Slot3 Engine URL";
 			//
 			// ToolStripTextBox3
 			//
 			ToolStripTextBox3.Name = "ToolStripTextBox3";
 			ToolStripTextBox3.Size = new System.Drawing.Size(300, 24);
 			//
-			// Slot1EngineURLToolStripMenuItem2
+			// Slot4EngineURLToolStripMenuItem
 			//
-			Slot1EngineURLToolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox4 });
-			Slot1EngineURLToolStripMenuItem2.Name = "Slot1EngineURLToolStripMenuItem2";
-			Slot1EngineURLToolStripMenuItem2.Size = new System.Drawing.Size(173, 22);
-			Slot1EngineURLToolStripMenuItem2.Text = "Slot4 Engine URL";
+			Slot4EngineURLToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox4 });
+			Slot4EngineURLToolStripMenuItem.Name = "Slot4EngineURLToolStripMenuItem";
+			Slot4EngineURLToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+			Slot4EngineURLToolStripMenuItem.Text = "Slot4 Engine URL";
 			//
 			// ToolStripTextBox4
 			//
 			ToolStripTextBox4.Name = "ToolStripTextBox4";
 			ToolStripTextBox4.Size = new System.Drawing.Size(300, 24);
 			//
-			// Slot1EngineURLToolStripMenuItem3
+			// Slot5EngineURLToolStripMenuItem
 			//
-			Slot1EngineURLToolStripMenuItem3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox5 });
-			Slot1EngineURLToolStripMenuItem3.Name = "Slot1EngineURLToolStripMenuItem3";
-			Slot1EngineURLToolStripMenuItem3.Size = new System.Drawing.Size(173, 22);
-			Slot1EngineURLToolStripMenuItem3.Text = "Slot5 Engine URL";
+			Slot5EngineURLToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ToolStripTextBox5 });
+			Slot5EngineURLToolStripMenuItem.Name = "Slot5EngineURLToolStripMenuItem";
+			Slot5EngineURLToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+			Slot5EngineURLToolStripMenuItem.Text = "Slot5 Engine URL";
 			//
 			// ToolStripTextBox5
 			//
@@ -369,7 +369,7 @@ namespace TorrentCascade
 			// CMSOptions
 			//
 			CMSOptions.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-				ResetFiltersToolStripMenuItem,
+				HistoryToolStripMenuItem,
 				UpdatesToolStripMenuItem,
 				TimeOutInToolStripMenuItem,
 				ToolStripSeparator1,
@@ -384,17 +384,17 @@ namespace TorrentCascade
 			CMSOptions.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
 			CMSOptions.Size = new System.Drawing.Size(166, 214);
 			//
-			// ResetFiltersToolStripMenuItem
+			// HistoryToolStripMenuItem
 			//
-			ResetFiltersToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			HistoryToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				ClearAllToolStripMenuItem,
 				ToolStripSeparator2,
 				ClearSearchesToolStripMenuItem,
 				ClearFiltersToolStripMenuItem
 			});
-			ResetFiltersToolStripMenuItem.Name = "ResetFiltersToolStripMenuItem";
-			ResetFiltersToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-			ResetFiltersToolStripMenuItem.Text = "History";
+			HistoryToolStripMenuItem.Name = "HistoryToolStripMenuItem";
+			HistoryToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
+			HistoryToolStripMenuItem.Text = "History";
 			//
 			// ClearAllToolStripMenuItem
 			//
@@ -921,19 +921,19 @@ namespace TorrentCascade
 				_CMSOptions = value;
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem _ResetFiltersToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem ResetFiltersToolStripMenuItem
+		private System.Windows.Forms.ToolStripMenuItem _HistoryToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem HistoryToolStripMenuItem
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return _ResetFiltersToolStripMenuItem;
+				return _HistoryToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				_ResetFiltersToolStripMenuItem = value;
+				_HistoryToolStripMenuItem = value;
 			}
 		}
 		private System.Windows.Forms.ToolStripMenuItem _ClearSearchesToolStripMenuItem;
@@ -1346,19 +1346,19 @@ namespace TorrentCascade
 				_cmsGetEngines = value;
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem _ChangeEngineToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem ChangeEngineToolStripMenuItem
+		private System.Windows.Forms.ToolStripMenuItem _Slot1EngineURLToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem Slot1EngineURLToolStripMenuItem
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return _ChangeEngineToolStripMenuItem;
+				return _Slot1EngineURLToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				_ChangeEngineToolStripMenuItem = value;
+				_Slot1EngineURLToolStripMenuItem = value;
 			}
 		}
 		private System.Windows.Forms.ToolStripTextBox _ToolStripTextBox1;
@@ -1376,64 +1376,64 @@ namespace TorrentCascade
 				_ToolStripTextBox1 = value;
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem _Slot1EngineURLToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem Slot1EngineURLToolStripMenuItem
+		private System.Windows.Forms.ToolStripMenuItem _Slot2EngineURLToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem Slot2EngineURLToolStripMenuItem
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return _Slot1EngineURLToolStripMenuItem;
+				return _Slot2EngineURLToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				_Slot1EngineURLToolStripMenuItem = value;
+				_Slot2EngineURLToolStripMenuItem = value;
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem _Slot1EngineURLToolStripMenuItem1;
-		internal virtual System.Windows.Forms.ToolStripMenuItem Slot1EngineURLToolStripMenuItem1
+		private System.Windows.Forms.ToolStripMenuItem _Slot3EngineURLToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem Slot3EngineURLToolStripMenuItem
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return _Slot1EngineURLToolStripMenuItem1;
+				return _Slot3EngineURLToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				_Slot1EngineURLToolStripMenuItem1 = value;
+				_Slot3EngineURLToolStripMenuItem = value;
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem _Slot1EngineURLToolStripMenuItem2;
-		internal virtual System.Windows.Forms.ToolStripMenuItem Slot1EngineURLToolStripMenuItem2
+		private System.Windows.Forms.ToolStripMenuItem _Slot4EngineURLToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem Slot4EngineURLToolStripMenuItem
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return _Slot1EngineURLToolStripMenuItem2;
+				return _Slot4EngineURLToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				_Slot1EngineURLToolStripMenuItem2 = value;
+				_Slot4EngineURLToolStripMenuItem = value;
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem _Slot1EngineURLToolStripMenuItem3;
-		internal virtual System.Windows.Forms.ToolStripMenuItem Slot1EngineURLToolStripMenuItem3
+		private System.Windows.Forms.ToolStripMenuItem _Slot5EngineURLToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem Slot5EngineURLToolStripMenuItem
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return _Slot1EngineURLToolStripMenuItem3;
+				return _Slot5EngineURLToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				_Slot1EngineURLToolStripMenuItem3 = value;
+				_Slot5EngineURLToolStripMenuItem = value;
 			}
 		}
 		private System.Windows.Forms.ToolStripTextBox _ToolStripTextBox2;
