@@ -101,11 +101,11 @@ namespace TorrentCascade
 				MySettingsProperty.Settings.Save();
 			}
 
-			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1, 0));
-			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2, 0));
-			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3, 0));
-			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4, 0));
-			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5, 0));
+			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1.ToString(), 0));
+			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2.ToString(), 0));
+			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3.ToString(), 0));
+			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4.ToString(), 0));
+			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5.ToString(), 0));
 
 			chkSlot1.BackColor = (Color)(ColorRows("slot1") ?? new Color());
 			chkSlot2.BackColor = (Color)(ColorRows("slot2") ?? new Color());
@@ -584,11 +584,11 @@ namespace TorrentCascade
 			if (ToolStripTextBox5.Text.StartsWith("http://")) {
 				MySettingsProperty.Settings.Slot5 = Conversions.ToString(GetURLs(ToolStripTextBox5.Text));
 			}
-			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1, 0));
-			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2, 0));
-			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3, 0));
-			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4, 0));
-			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5, 0));
+			chkSlot1.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot1.ToString(), 0));
+			chkSlot2.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot2.ToString(), 0));
+			chkSlot3.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot3.ToString(), 0));
+			chkSlot4.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot4.ToString(), 0));
+			chkSlot5.Text = Conversions.ToString(ParseEngine(MySettingsProperty.Settings.Slot5.ToString(), 0));
 		}
 
 		private void PatchNotesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -784,7 +784,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot1, 11), strResult, "slot1"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot1.ToString(), 11), strResult, "slot1"));
 			Rollout(chkSlot1, ValidSeeds);
 		}
 
@@ -794,7 +794,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot2, 11), strResult, "slot2"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot2.ToString(), 11), strResult, "slot2"));
 			Rollout(chkSlot2, ValidSeeds);
 		}
 
@@ -804,7 +804,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot3, 11), strResult, "slot3"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot3.ToString(), 11), strResult, "slot3"));
 			Rollout(chkSlot3, ValidSeeds);
 		}
 
@@ -814,7 +814,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot4, 11), strResult, "slot4"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot4.ToString(), 11), strResult, "slot4"));
 			Rollout(chkSlot4, ValidSeeds);
 		}
 
@@ -824,7 +824,7 @@ namespace TorrentCascade
 				MakeTheLog(Conversions.ToString(e.Result), "ERROR");
 			}
 			string strResult = Conversions.ToString(e.Result);
-			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot5, 11), strResult, "slot5"));
+			int ValidSeeds = Conversions.ToInteger(ParseContent((string[])ParseEngine(MySettingsProperty.Settings.Slot5.ToString(), 11), strResult, "slot5"));
 			Rollout(chkSlot5, ValidSeeds);
 		}
 
